@@ -1,0 +1,6 @@
+namespace Telvenor.Model.General;
+
+public abstract class ModelBase
+{
+    public int Id { get; set; }
+}
